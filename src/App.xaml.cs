@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace ElectroDesignerCalc;
+
+public partial class App : Application
+{
+}
