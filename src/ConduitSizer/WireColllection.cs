@@ -50,8 +50,7 @@ public static class WireColllection
         alWire.AddSize("2"					, 0.1017	  , 0);
         alWire.AddSize("1"					, 0.1352	  , 0);
         alWire.AddSize("1/0"				, 0.159		  , 0);
-        // 2/0 and 3/0 share the same area, 0.229, so choosing either one gives the same fill.
-        alWire.AddSize("2/0"				, 0.229		  , 0);
+        alWire.AddSize("2/0"				, 0.1924	  , 0);
         alWire.AddSize("3/0"				, 0.229		  , 0);
         alWire.AddSize("4/0"				, 0.278		  , 0);
         alWire.AddSize("250"				, 0.3525	  , 0);
