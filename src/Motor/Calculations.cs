@@ -104,10 +104,10 @@ namespace ElectroDesignerCalc.Motor
         /// </summary>
         public static List<String> AllMotorHpSizes()
         {
-            // The leading " " is the empty selection and matches no row. The single-phase tables
-            // also hold "1/6", "1/4" and "1/3", which this list does not contain. Sizes above a
-            // table's range, or above the range for the chosen count, match no row either.
-            var all = new List<String> {" ", "1/2", "3/4", "1", "1 1/2", "2", "3", "5", "7 1/2", "10", "15", "20", "25",
+            // The leading " " is the empty selection and matches no row. "1/6", "1/4" and "1/3"
+            // are held only by the single-phase tables. Sizes above a table's range, or above the
+            // range for the chosen count, match no row either.
+            var all = new List<String> {" ", "1/6", "1/4", "1/3", "1/2", "3/4", "1", "1 1/2", "2", "3", "5", "7 1/2", "10", "15", "20", "25",
                 "30", "40", "50", "60", "75", "100", "125", "150", "200", "250", "300", "350", "400", "450", "500" };
             return all;
         }
@@ -1001,6 +1001,23 @@ namespace ElectroDesignerCalc.Motor
             return all;
         }
 
+        /// <summary>
+        /// Finds the row for a supply label from VoltageAndPhaseCombo, a horsepower label and a
+        /// motor count. Any other supply label, the blank one among them, or a pair the table
+        /// lacks gives null.
+        /// </summary>
+        public static Motor? FindMotor(string voltageAndPhase, string motorSize, int motorCount)
+        {
+            var all = voltageAndPhase switch
+            {
+                "480v 3ph" => All480Volt3PhaseMotors(),
+                "208v 3ph" => All208Volt3PhaseMotors(),
+                "208v 1ph" => All208Volt1PhaseMotors(),
+                "120v 1ph" => All120Volt1PhaseMotors(),
+                _ => new List<Motor>()
+            };
+            return all.Find(m => m.MotorSize == motorSize && m.MotorCount == motorCount);
+        }
 
     }
 
