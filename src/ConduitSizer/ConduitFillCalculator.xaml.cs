@@ -124,6 +124,7 @@ public partial class ConduitFillCalculator : Window
         try
         {
             UserDefined.RemoveAt(UserDefined.Count - 1);
+            SumSummary();
         }
         catch
         {
